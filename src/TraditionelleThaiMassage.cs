@@ -198,3 +198,17 @@ using Syncfusion.Blazor.Grids;
     }
 }
 #pragma warning restore 1591
+namespace __Blazor.JalsaLix.Pages.TraditionelleThaiMassage
+{
+    #line hidden
+    internal static class TypeInference
+    {
+        public static void CreateSfGrid_0<TValue>(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder, int seq, int __seq0, global::System.Collections.Generic.IEnumerable<TValue> __arg0, int __seq1, global::Microsoft.AspNetCore.Components.RenderFragment __arg1)
+        {
+            __builder.OpenComponent<global::Syncfusion.Blazor.Grids.SfGrid<TValue>>(seq);
+            __builder.AddAttribute(__seq0, "DataSource", __arg0);
+            __builder.AddAttribute(__seq1, "ChildContent", __arg1);
+            __builder.CloseComponent();
+        }
+    }
+}
