@@ -94,7 +94,7 @@ using Syncfusion.Blazor.Grids;
             // The entities like &shy; in the following paragraphs are soft hyphens. They let the
             // justified text break long German compounds. They are invisible unless a line breaks
             // there, so searching the text for a word can fail on them.
-            __builder.AddMarkupContent(1, "<p>\r\n    <b>Angaben gemäß § 55 TMG:</b><br>\r\n    JalsaLix<br>\r\n    Erika Muster<br>\r\n    Musterstr. 1<br>\r\n    12345 Musterstadt<br>\r\n</p>\r\n\r\n");
+            __builder.AddMarkupContent(1, "<p>\r\n    <b>Angaben gemäß § 5 TMG:</b><br>\r\n    JalsaLix<br>\r\n    Erika Muster<br>\r\n    Musterstr. 1<br>\r\n    12345 Musterstadt<br>\r\n</p>\r\n\r\n");
             __builder.AddMarkupContent(2, "<p>\r\n    <b>Verantwortlich für den Inhalt nach § 55 Abs. 2 RStV:</b><br>\r\n    Dipl.-Ing. Max Muster<br>\r\n    Beispielweg 2<br>\r\n    D-12346 Beispielstadt<br>\r\n    E-Mail: admin(at)thai-massage.example<br>\r\n</p>\r\n\r\n");
             // The markup strings are passed through to the DOM as HTML, not escaped. A stray angle
             // bracket or ampersand typed into these texts becomes markup.

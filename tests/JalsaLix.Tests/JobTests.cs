@@ -90,7 +90,7 @@ namespace JalsaLix.Tests
         {
             var impressum = Open("/Impressum").Markup;
             Assert.Contains("<h1>Impressum</h1>", impressum);
-            Assert.Contains("Angaben gemäß § 55 TMG:", impressum);
+            Assert.Contains("Angaben gemäß § 5 TMG:", impressum);
             Assert.Equal(impressum, Open("/SharedStyles").Markup);
         }
 
