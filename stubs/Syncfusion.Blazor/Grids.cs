@@ -35,7 +35,7 @@ namespace Syncfusion.Blazor.Grids
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<Action<GridColumn>>>(0);
-            builder.AddAttribute(1, "Value", (Action<GridColumn>)AddColumn);
+            builder.AddAttribute(1, "Value", AddColumn);
             builder.AddAttribute(2, "IsFixed", true);
             builder.AddAttribute(3, "ChildContent", ChildContent);
             builder.CloseComponent();
