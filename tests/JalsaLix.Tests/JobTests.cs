@@ -28,19 +28,19 @@ namespace JalsaLix.Tests
         public void Job1_LayoutLinksOpenEachPageAndUnknownAddressIsNotFound()
         {
             var app = Open("/");
-            var links = app.FindAll("nav a").Select(a => (a.GetAttribute("href"), a.TextContent)).ToList();
+            var links = app.FindAll("nav a").Select(a => (Href: a.GetAttribute("href"), Text: a.TextContent)).ToList();
             Assert.Equal(new[] { "/", "/UeberUns", "/TraditionelleThaiMassage", "/Impressum", "/Datenschutz", "/VersandZahlung" },
-                links.Select(l => l.Item1));
+                links.Select(link => link.Href));
             foreach (var (href, text) in links)
             {
                 Navigation.NavigateTo(href);
                 Assert.Equal(text, app.Find("h1").TextContent);
-                Assert.Equal(6, app.FindAll("nav a").Count);
+                Assert.Equal(links.Count, app.FindAll("nav a").Count);
                 Assert.Contains("background-color: purple", app.Find("style").TextContent);
             }
 
             Navigation.NavigateTo("/GibtEsNicht");
-            Assert.Equal(6, app.FindAll("nav a").Count);
+            Assert.Equal(links.Count, app.FindAll("nav a").Count);
             Assert.Equal("Diese Seite gibt es leider nicht.", app.Find("p").TextContent);
         }
 
